@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using ModifyConfigPanel.Example;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
@@ -20,8 +21,23 @@ namespace ModifyConfigPanel.Tests
 
             hook.FillMessageObject(name + " : PerformTask()", "ILBO0009", "failed");
 
+            // IlboCallOutHandler adds its messages as MessageType.Error, the other seven with "5".
             string severity = name == "IlboCallOutHandler" ? "Error" : "5";
             Assert.Equal(new[] { new[] { "ILBO0009", "failed", name + " : PerformTask()", "", severity } }, message.Messages);
+        }
+
+        [Theory, MemberData(nameof(Hooks))]
+        public void Drops_the_error_without_a_session_manager_or_outside_a_request(string name)
+        {
+            var hook = (IILBO)Program.CreateHook(name);
+            var message = (Message)Program.BeginRequest().GetMessageObject();
+
+            HttpContext.Current.Session.Remove("SessionManager");
+            hook.FillMessageObject(name + " : PerformTask()", "ILBO0009", "failed");
+            HttpContext.Current = null;
+            hook.FillMessageObject(name + " : PerformTask()", "ILBO0009", "failed");
+
+            Assert.Empty(message.Messages);
         }
     }
 }
