@@ -28,8 +28,7 @@ namespace ModifyConfigPanel.Example
         /// <summary>Creates the hook class of that name, as the runtime does; null for an unknown name.</summary>
         public static object CreateHook(string name)
         {
-            Type type = HookAssembly.GetType("ModifyConfigPanel." + name);
-            return type != null && typeof(IILBO).IsAssignableFrom(type) ? Activator.CreateInstance(type) : null;
+            return HookNames().Contains(name) ? Activator.CreateInstance(HookAssembly.GetType("ModifyConfigPanel." + name)) : null;
         }
 
         /// <summary>
