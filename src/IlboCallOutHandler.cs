@@ -2236,7 +2236,7 @@ namespace ModifyConfigPanel
             }
             catch (System.Exception exx)
             {
-                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2254,7 +2254,7 @@ namespace ModifyConfigPanel
             }
             catch (System.Exception exx)
             {
-                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2385,7 +2385,7 @@ namespace ModifyConfigPanel
             }
             catch (System.Exception exx)
             {
-                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2403,7 +2403,7 @@ namespace ModifyConfigPanel
             }
             catch (System.Exception exx)
             {
-                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cimntmdcnfgcdladl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }

@@ -1402,9 +1402,6 @@ public  ScreenBusinessObject() : base()
             }
         }
 
-        /// <summary>
-        /// This hook records its failures under the PreProcess1 label and code.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1413,7 +1410,7 @@ public  ScreenBusinessObject() : base()
             }
             catch (Exception exx)
             {
-                FillMessageObject("cimntmdcnfgetadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cimntmdcnfgetadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1426,7 +1423,7 @@ public  ScreenBusinessObject() : base()
             }
             catch (Exception exx)
             {
-                FillMessageObject("cimntmdcnfgetadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cimntmdcnfgetadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1509,9 +1506,6 @@ public  ScreenBusinessObject() : base()
             }
         }
 
-        /// <summary>
-        /// This hook records its failures under the PreProcess1 label and code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1520,7 +1514,7 @@ public  ScreenBusinessObject() : base()
             }
             catch (Exception exx)
             {
-                FillMessageObject("cimntmdcnfgetadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cimntmdcnfgetadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1533,7 +1527,7 @@ public  ScreenBusinessObject() : base()
             }
             catch (Exception exx)
             {
-                FillMessageObject("cimntmdcnfgetadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cimntmdcnfgetadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

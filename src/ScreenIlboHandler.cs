@@ -1353,10 +1353,6 @@ namespace ModifyConfigPanel
                 throw new Exception(ex.Message, ex);
             }
         }
-		/// <summary>
-		/// This point records the text "PreProcess1()" and code ILBO0011, not the PreProcess2
-		/// values. Its entries in the message list show up under PreProcess1.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1365,7 +1361,7 @@ namespace ModifyConfigPanel
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ScreenIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("ScreenIlboHandler : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1377,7 +1373,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenIlboHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1455,10 +1451,6 @@ namespace ModifyConfigPanel
                 throw new Exception(ex.Message, ex);
             }
         }
-		/// <summary>
-		/// This point records the text "PreProcess1()" and code ILBO0011, not the PreProcess3
-		/// values, so its entries show up under PreProcess1.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1467,7 +1459,7 @@ namespace ModifyConfigPanel
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ScreenIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("ScreenIlboHandler : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1479,7 +1471,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenIlboHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1510,10 +1510,6 @@ namespace ModifyConfigPanel
             }
             return true;
         }
-        /// <summary>
-        /// Failures in this stage are reported with the PreProcess1 label and code ILBO0011, not
-        /// ILBO0012.
-        /// </summary>
         public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1523,7 +1519,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ExceptionObject)
             {
-                FillMessageObject("cimntmdcnfgspmadl : PreProcess1()", "ILBO0011", ExceptionObject.Message);
+                FillMessageObject("cimntmdcnfgspmadl : PreProcess2()", "ILBO0012", ExceptionObject.Message);
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
 
             }
@@ -1537,7 +1533,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ExceptionObject)
             {
-                FillMessageObject("cimntmdcnfgspmadl : PreProcess1()", "ILBO0011", ExceptionObject.Message);
+                FillMessageObject("cimntmdcnfgspmadl : PreProcess2()", "ILBO0012", ExceptionObject.Message);
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
 
             }
@@ -1627,10 +1623,6 @@ namespace ModifyConfigPanel
             return true;
 
         }
-        /// <summary>
-        /// Failures in this stage are reported with the PreProcess1 label and code ILBO0011, not
-        /// ILBO0013.
-        /// </summary>
         public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1640,7 +1632,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ExceptionObject)
             {
-                FillMessageObject("cimntmdcnfgspmadl : PreProcess1()", "ILBO0011", ExceptionObject.Message);
+                FillMessageObject("cimntmdcnfgspmadl : PreProcess3()", "ILBO0013", ExceptionObject.Message);
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
 
             }
@@ -1654,7 +1646,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ExceptionObject)
             {
-                FillMessageObject("cimntmdcnfgspmadl : PreProcess1()", "ILBO0011", ExceptionObject.Message);
+                FillMessageObject("cimntmdcnfgspmadl : PreProcess3()", "ILBO0013", ExceptionObject.Message);
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
 
             }

@@ -1486,11 +1486,6 @@ namespace ModifyConfigPanel
             }
         }
 
-        /// <summary>
-        /// Failures here are logged with the PreProcess1 text and ILBO0011 even though the method
-        /// belongs to PreProcess2, so a matching message in the session list may come from either
-        /// step.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1499,7 +1494,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception exp)
             {
-                FillMessageObject("cimntmdcnfgspdadl : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("cimntmdcnfgspdadl : PreProcess2()", "ILBO0012", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1560,7 +1555,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception exp)
             {
-                FillMessageObject("cimntmdcnfgspdadl : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("cimntmdcnfgspdadl : PreProcess2()", "ILBO0012", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1618,10 +1613,6 @@ namespace ModifyConfigPanel
             }
         }
 
-        /// <summary>
-        /// Failures here are logged with the PreProcess1 text and ILBO0011 even though the method
-        /// belongs to PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1630,7 +1621,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception exp)
             {
-                FillMessageObject("cimntmdcnfgspdadl : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("cimntmdcnfgspdadl : PreProcess3()", "ILBO0013", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1691,7 +1682,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception exp)
             {
-                FillMessageObject("cimntmdcnfgspdadl : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("cimntmdcnfgspdadl : PreProcess3()", "ILBO0013", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }

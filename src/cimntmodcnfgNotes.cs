@@ -1679,9 +1679,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                // This PreProcess2 hook logs under PreProcess1's text and code ILBO0011, so its
-                // messages read as PreProcess1 failures.
-                FillMessageObject("cimntmodcnfgnotes : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgnotes : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1694,7 +1692,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgnotes : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgnotes : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1792,9 +1790,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                // This PreProcess3 hook logs under PreProcess1's text and code ILBO0011, not
-                // PreProcess3's ILBO0013.
-                FillMessageObject("cimntmodcnfgnotes : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgnotes : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1807,7 +1803,7 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgnotes : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgnotes : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

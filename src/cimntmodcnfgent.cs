@@ -1597,10 +1597,6 @@ namespace ModifyConfigPanel
 
 
 
-		/// <summary>
-		/// Failures here are reported with the PreProcess1 label and code ILBO0011, not ILBO0012,
-		/// so they appear under PreProcess1 in the message list.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1610,7 +1606,7 @@ namespace ModifyConfigPanel
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cimntmodcnfgent : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cimntmodcnfgent : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1624,7 +1620,7 @@ namespace ModifyConfigPanel
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cimntmodcnfgent : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cimntmodcnfgent : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1727,9 +1723,6 @@ namespace ModifyConfigPanel
 
 
 
-		/// <summary>
-		/// Failures here are reported with the PreProcess1 label and code ILBO0011, not ILBO0013.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1739,7 +1732,7 @@ namespace ModifyConfigPanel
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cimntmodcnfgent : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cimntmodcnfgent : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1753,7 +1746,7 @@ namespace ModifyConfigPanel
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cimntmodcnfgent : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cimntmodcnfgent : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}

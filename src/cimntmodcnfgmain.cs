@@ -1542,7 +1542,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             } //Catch
         } //PreProcess2_After_ExecuteService
@@ -1557,7 +1557,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             } //Catch
         } //PreProcess2_After_ExecuteService
@@ -1660,7 +1660,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             } //Catch
         } //PreProcess3_After_ExecuteService
@@ -1675,7 +1675,7 @@ namespace ModifyConfigPanel
 
             catch (Exception ex)
             {
-                FillMessageObject("cimntmodcnfgmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cimntmodcnfgmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             } //Catch
         } //PreProcess3_After_ExecuteService
