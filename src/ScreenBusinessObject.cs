@@ -18,7 +18,7 @@ namespace ModifyConfigPanel
     public class ScreenBusinessObject : IILBO, IContext, IIlboCallOut
     {
     
-public  ScreenBusinessObject() : base()
+public  ScreenBusinessObject()
 {
 }
 
@@ -31,9 +31,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetReturnValue = default(IControl);
-                ctrlGetReturnValue = null;
-                return ctrlGetReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -55,9 +53,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetReturnValue = default(string);
-                strGetReturnValue = "";
-                return strGetReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -105,9 +101,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IGlobalVariable iglobGetReturnValue = default(IGlobalVariable);
-                iglobGetReturnValue = null;
-                return iglobGetReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -127,9 +121,7 @@ public  ScreenBusinessObject() : base()
             sTargetURL = "";
             try
             {
-                bool blnPerformTaskReturnValue = default(bool);
-                blnPerformTaskReturnValue = true;
-                return blnPerformTaskReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -145,9 +137,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetReturnValue = default(long);
-                lngGetReturnValue = 1;
-                return lngGetReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -163,9 +153,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                bool blnPreProcess1ReturnValue = default(bool);
-                blnPreProcess1ReturnValue = true;
-                return blnPreProcess1ReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -178,9 +166,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                bool blnPreProcess2ReturnValue = default(bool);
-                blnPreProcess2ReturnValue = true;
-                return blnPreProcess2ReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -193,9 +179,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                bool blnPreProcess3ReturnValue = default(bool);
-                blnPreProcess3ReturnValue = true;
-                return blnPreProcess3ReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -244,9 +228,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetReturnValue = default(string);
-                strGetReturnValue = "";
-                return strGetReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -642,9 +624,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlStartReturnValue = default(IControl);
-                ctrlGetControlStartReturnValue = null;
-                return ctrlGetControlStartReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -657,9 +637,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlStartReturnValue = default(IControl);
-                ctrlGetControlStartReturnValue = null;
-                return ctrlGetControlStartReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -672,9 +650,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlEndReturnValue = default(IControl);
-                ctrlGetControlEndReturnValue = null;
-                return ctrlGetControlEndReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -687,9 +663,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlEndReturnValue = default(IControl);
-                ctrlGetControlEndReturnValue = null;
-                return ctrlGetControlEndReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -702,9 +676,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlErrHdlrReturnValue = default(IControl);
-                ctrlGetControlErrHdlrReturnValue = null;
-                return ctrlGetControlErrHdlrReturnValue;
+                return null;
             }
             catch (Exception Exx)
             {
@@ -717,9 +689,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IControl ctrlGetControlErrHdlrReturnValue = default(IControl);
-                ctrlGetControlErrHdlrReturnValue = null;
-                return ctrlGetControlErrHdlrReturnValue;
+                return null;
             }
             catch (Exception Exx)
             {
@@ -735,9 +705,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemStartReturnValue = default(string);
-                strGetDataItemStartReturnValue = "";
-                return strGetDataItemStartReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -750,9 +718,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemStartReturnValue = default(string);
-                strGetDataItemStartReturnValue = "";
-                return strGetDataItemStartReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -765,9 +731,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemEndReturnValue = default(string);
-                strGetDataItemEndReturnValue = "";
-                return strGetDataItemEndReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -780,9 +744,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemEndReturnValue = default(string);
-                strGetDataItemEndReturnValue = "";
-                return strGetDataItemEndReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -795,9 +757,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemErrHdlrReturnValue = default(string);
-                strGetDataItemErrHdlrReturnValue = "";
-                return strGetDataItemErrHdlrReturnValue;
+                return "";
             }
             catch (Exception Exx)
             {
@@ -810,9 +770,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDataItemErrHdlrReturnValue = default(string);
-                strGetDataItemErrHdlrReturnValue = "";
-                return strGetDataItemErrHdlrReturnValue;
+                return "";
             }
             catch (Exception Exx)
             {
@@ -828,9 +786,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesStartReturnValue = default(long);
-                lngGetDataItemInstancesStartReturnValue = 1;
-                return lngGetDataItemInstancesStartReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -843,9 +799,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesStartReturnValue = default(long);
-                lngGetDataItemInstancesStartReturnValue = 1;
-                return lngGetDataItemInstancesStartReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -858,9 +812,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesEndReturnValue = default(long);
-                lngGetDataItemInstancesEndReturnValue = 1;
-                return lngGetDataItemInstancesEndReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -873,9 +825,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesEndReturnValue = default(long);
-                lngGetDataItemInstancesEndReturnValue = 1;
-                return lngGetDataItemInstancesEndReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -888,9 +838,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesErrHdlrReturnValue = default(long);
-                lngGetDataItemInstancesErrHdlrReturnValue = 1;
-                return lngGetDataItemInstancesErrHdlrReturnValue;
+                return 1;
             }
             catch (Exception Exx)
             {
@@ -903,9 +851,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                long lngGetDataItemInstancesErrHdlrReturnValue = default(long);
-                lngGetDataItemInstancesErrHdlrReturnValue = 1;
-                return lngGetDataItemInstancesErrHdlrReturnValue;
+                return 1;
             }
             catch (Exception Exx)
             {
@@ -990,9 +936,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IGlobalVariable iglobGetVariableReturnValue = default(IGlobalVariable);
-                iglobGetVariableReturnValue = null;
-                return iglobGetVariableReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1005,9 +949,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                IGlobalVariable iglobGetVariableReturnValue = default(IGlobalVariable);
-                iglobGetVariableReturnValue = null;
-                return iglobGetVariableReturnValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1028,9 +970,7 @@ public  ScreenBusinessObject() : base()
             sTargetURL = "";
             try
             {
-                bool blnPerformTaskStartReturnValue = default(bool);
-                blnPerformTaskStartReturnValue = true;
-                return blnPerformTaskStartReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1044,9 +984,7 @@ public  ScreenBusinessObject() : base()
             sTargetURL = "";
             try
             {
-                bool blnPerformTaskStartReturnValue = default(bool);
-                blnPerformTaskStartReturnValue = true;
-                return blnPerformTaskStartReturnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1852,9 +1790,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDisplayURLStartReturnValue = default(string);
-                strGetDisplayURLStartReturnValue = "";
-                return strGetDisplayURLStartReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1867,9 +1803,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDisplayURLEndReturnValue = default(string);
-                strGetDisplayURLEndReturnValue = "";
-                return strGetDisplayURLEndReturnValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1882,9 +1816,7 @@ public  ScreenBusinessObject() : base()
         {
             try
             {
-                string strGetDisplayURLErrHdlrReturnValue = default(string);
-                strGetDisplayURLErrHdlrReturnValue = "";
-                return strGetDisplayURLErrHdlrReturnValue;
+                return "";
             }
             catch (Exception Exx)
             {

@@ -104,8 +104,7 @@ namespace ModifyConfigPanel
 			{
 				// Returning true lets the task go on. Unlike the PerformTask stage hooks, this
 				// method rethrows on failure instead of returning false.
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch(Exception e)
 			{
@@ -1139,8 +1138,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1155,8 +1153,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1170,8 +1167,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1185,8 +1181,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1207,8 +1202,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1222,8 +1216,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1245,8 +1238,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1260,8 +1252,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1278,8 +1269,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1293,8 +1283,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1314,8 +1303,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1329,8 +1317,7 @@ namespace ModifyConfigPanel
 			sTargetURL = "";
 			try
 			{
-				bool ilboPerformtaskResult = true;
-				return ilboPerformtaskResult;
+				return true;
 			}
 			catch (Exception e)
 			{
