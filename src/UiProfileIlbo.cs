@@ -39,7 +39,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
             // A null control is the default answer, which leaves the lookup to the caller.
-            return (IControl)null;
+            return null;
         }
 
         public String GetDataItem(String sLinkID, String sDataItemName, long nInstance)
@@ -103,7 +103,7 @@ namespace ModifyConfigPanel
 
             }
             // A null variable is the default answer for every name.
-            return (IGlobalVariable)null;
+            return null;
         }
 
         public Boolean PerformTask(String sControlID, String sEventName, String sEventDetails, out String sTargetURL)
@@ -696,7 +696,7 @@ namespace ModifyConfigPanel
 
             }
             // A null control from a stage hook is its default answer.
-            return (IControl)null;
+            return null;
 
         }
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
@@ -712,7 +712,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IControl)null;
+            return null;
 
         }
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref String sControlID)
@@ -728,7 +728,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IControl)null;
+            return null;
 
         }
         public IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
@@ -744,7 +744,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IControl)null;
+            return null;
 
         }
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref String sControlID, ref Exception exx)
@@ -760,7 +760,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IControl)null;
+            return null;
 
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref String sControlID, ref Exception exx)
@@ -776,7 +776,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IControl)null;
+            return null;
 
         }
         ////ILBO0005(s)
@@ -1042,7 +1042,7 @@ namespace ModifyConfigPanel
             }
             // This overload shares the name GetVariable with the interface method but differs by
             // its ref parameters. It reports under the same code, ILBO0008.
-            return (IGlobalVariable)null;
+            return null;
         }
         public IGlobalVariable GetVariable(ref String sVariable, ref Hashtable htContextItems)
         {
@@ -1056,7 +1056,7 @@ namespace ModifyConfigPanel
 
 
             }
-            return (IGlobalVariable)null;
+            return null;
         }
         ////ILBO0009(s)
         public Boolean PerformTask_Start(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems)
@@ -1723,7 +1723,7 @@ namespace ModifyConfigPanel
             }
 
             // A null context value is the default at every GetContextValue stage.
-            return (object)null;
+            return null;
         }
         public object GetContextValue_Start(ref String sContextName, ref Hashtable htContextItems)
         {
@@ -1737,7 +1737,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
 
-            return (object)null;
+            return null;
         }
         public object GetContextValue_End(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {
@@ -1751,7 +1751,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
 
-            return (object)null;
+            return null;
         }
         public object GetContextValue_End(ref String sContextName, ref Hashtable htContextItems)
         {
@@ -1765,7 +1765,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
 
-            return (object)null;
+            return null;
         }
         public object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
@@ -1779,7 +1779,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
 
-            return (object)null;
+            return null;
         }
         public object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
@@ -1793,7 +1793,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
 
-            return (object)null;
+            return null;
         }
         ////ILBO0015(s)
         public void SetContextValue_Start(ref String sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -2012,11 +2012,7 @@ namespace ModifyConfigPanel
                 throw new Exception(ExceptionObject.Message, ExceptionObject);
             }
         }
-        /// <summary>
-        /// The new modifier hides any inherited member with the same signature. This class declares
-        /// no base class, so the modifier has no effect.
-        /// </summary>
-        public new String GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex)
+        public String GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex)
         {
             try
             {

@@ -482,7 +482,7 @@ namespace ModifyConfigPanel
                 // example "ILBO0015" from SetContextValue.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
