@@ -135,18 +135,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                // The parameter text is built as a single-element array and then joined with
-                // String.Concat. The result equals the single concatenated string, so the array
-                // adds no separator.
-                string[] objValues =  {   "ep_ui_prf : PerformTask(" 
+                FillMessageObject("ep_ui_prf : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 // Unlike the _Start, _After_*, _End and _ErrHdlr PerformTask hooks, which return
                 // false on failure, this interface-level PerformTask rethrows after logging.
@@ -267,13 +261,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues = { "ep_ui_prf : SetContextValue(" 
+                FillMessageObject("ep_ui_prf : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1094,19 +1085,16 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
-                                    +    "sControlID = \"" + sControlID + "\"," 
-                                    +    "  " 
-                                    +    "sEventName = \"" + sEventName + "\","
-                                    +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
                 // PerformTask hooks handle failure differently from the other hooks. They log the
                 // failure and return false instead of rethrowing, so the runtime gets a result and
                 // no exception. The out parameter is set to an empty string before the try block,
                 // so it already has a value when the catch path returns.
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
+                                    +    "sControlID = \"" + sControlID + "\"," 
+                                    +    "  " 
+                                    +    "sEventName = \"" + sEventName + "\","
+                                    +    " "
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1121,15 +1109,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1149,15 +1134,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1172,15 +1154,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1201,15 +1180,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1225,15 +1201,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1253,15 +1226,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1276,15 +1246,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1303,15 +1270,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1326,15 +1290,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
             }
@@ -1354,15 +1315,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex1.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
 
                 return false;
             }
@@ -1377,15 +1335,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : PerformTask(" 
+                FillMessageObject("cimntmodcnfgnotes : PerformTask(" 
                                     +    "sControlID = \"" + sControlID + "\"," 
                                     +    "  " 
                                     +    "sEventName = \"" + sEventName + "\","
                                     +    " "
-                                    +    "sEventDetails = \"" + sEventDetails + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0009", ex1.Message);
+                                    +    "sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
 
                 return false;
             }
@@ -1403,12 +1358,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1422,12 +1375,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1446,12 +1397,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1466,12 +1415,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1485,12 +1432,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1504,12 +1449,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1527,12 +1470,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex1.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1546,12 +1487,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : UpdateScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : UpdateScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")"                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0010", ex1.Message);
+                                    +    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1958,13 +1897,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1977,13 +1913,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1996,13 +1929,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2015,13 +1945,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2034,13 +1961,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex1.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2053,13 +1977,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues = { "cimntmodcnfgnotes : SetContextValue(" 
+                FillMessageObject("cimntmodcnfgnotes : SetContextValue(" 
                                     + "sContextName = \"" + sContextName + "\"," 
                                     + " "
-                                    + "sContextValue = " + sContextValue +")"
-                                     };
-
-                FillMessageObject(String.Concat(objValues), "ILBO0015", ex1.Message);
+                                    + "sContextValue = " + sContextValue +")", "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2076,13 +1997,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2096,13 +2014,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2117,13 +2032,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2136,13 +2048,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2156,13 +2065,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex1.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2175,13 +2081,10 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetScreenData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetScreenData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0016", ex1.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2200,15 +2103,12 @@ namespace ModifyConfigPanel
             {
                 // The task name is logged along with the tab name and the full screen XML under
                 // ILBO0017.
-                string[] objValues =  {   "cimntmodcnfgnotes : GetTaskData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetTaskData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
                                     +    "sTaskName = \"" + sTaskName + "\"," 
                                     +    "  " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0017", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -2226,15 +2126,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetTaskData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetTaskData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
                                     +    "sTaskName = \"" + sTaskName + "\"," 
                                     +    "  " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0017", ex.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2248,15 +2145,12 @@ namespace ModifyConfigPanel
             }
             catch (Exception ex1)
             {
-                string[] objValues =  {   "cimntmodcnfgnotes : GetTaskData(" 
+                FillMessageObject("cimntmodcnfgnotes : GetTaskData(" 
                                     +    "sTabName = \"" + sTabName + "\"," 
                                     +    " " 
                                     +    "sTaskName = \"" + sTaskName + "\"," 
                                     +    "  " 
-                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )"
-                                    
-                                    };
-                FillMessageObject(String.Concat(objValues), "ILBO0017", ex1.Message);
+                                    +    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 
                 throw new Exception(ex1.Message, ex1);
             }
